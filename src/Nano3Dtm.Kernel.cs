@@ -23,7 +23,8 @@ namespace Nano3Dtm.Kernel
     {
         public override string GetActiveXGuid()
         {
-            throw new Exception("The method or operation is not implemented.");
+            // Must equal the Guid attribute on Nano3HMIActiveX.
+            return "3FD3DB7F-15BD-4dc7-840D-E3A9A499FCBD";
         }
 
         public override string GetActiveXProgId()
